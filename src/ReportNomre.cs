@@ -32,7 +32,7 @@ namespace Theologue
 		SqlConnection sqlConnection1;
 		MaskedTextBox dateTextBox1;
         Button button1;
-		CrystalReportYearNomre CrystalReportYearNomre1;
+		CrystalReportYearNomre1 CrystalReportYearNomre1;
 		BindingSource userBindingSource;
 		dsYearNomre dsYearNomre1;
 		Label label2;
@@ -76,7 +76,7 @@ namespace Theologue
 			dateTextBox1 = new MaskedTextBox();
             button1 = new Button();
 			crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
-			this.CrystalReportYearNomre1 = new CrystalReportYearNomre();
+			this.CrystalReportYearNomre1 = new CrystalReportYearNomre1();
 			dsYearNomre1 = new dsYearNomre();
 			label2 = new Label();
 			tableBindingSource = new BindingSource(components);
@@ -278,6 +278,9 @@ namespace Theologue
 			// Clear first so reloading the form does not duplicate the student list.
 			dsUser1.Clear();
 			sdaUser.Fill(dsUser1);
+			// Under Mono the list shows the first student after Fill but selects none until one is
+			// chosen; selecting the list's current one makes نمایش report the student that is shown.
+			cmbUser.SelectedIndex = userBindingSource.Position;
 		}
 
 		private void button1_Click(object sender, EventArgs e)

@@ -136,7 +136,7 @@ namespace Theologue
 			sdaDars.SelectCommand = sqlSelectCommand3;
 			sqlSelectCommand3.CommandText = "SELECT idDars, namedars FROM Dars";
 			sqlSelectCommand3.Connection = sqlConnection1;
-			ClientSize = new Size(600, 400);
+			ClientSize = new Size(660, 400);
 			Controls.Add(dataGridView1);
 			Controls.Add(btnNew);
 			Controls.Add(btnSave);

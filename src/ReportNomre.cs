@@ -289,9 +289,10 @@ namespace Theologue
 			// an earlier result.
 			dsAVG1.Clear();
 		    sdaAVG.SelectCommand.Parameters["@idUser"].Value = cmbUser.SelectedValue;
-		    // The mask allows only four digits, and the text is converted to the Int @year
-		    // parameter when the query runs.
-		    sdaAVG.SelectCommand.Parameters["@year"].Value = dateTextBox1.Text;
+		    // The text is converted to the Int @year parameter when the query runs; a year box that
+		    // does not hold all four digits gives no year, and so no grades, rather than a crash.
+		    object year = dateTextBox1.MaskCompleted ? (object)dateTextBox1.Text : DBNull.Value;
+		    sdaAVG.SelectCommand.Parameters["@year"].Value = year;
 			sdaAVG.Fill(dsAVG1);
 			// Clearing the source before reassigning the same report object makes the viewer
 			// reload it instead of keeping the previous student's pages.
@@ -299,7 +300,7 @@ namespace Theologue
 			crystalReportViewer1.ReportSource = CrystalReportYearNomre11;
 			dsYearNomre1.Clear();
             sdaYearNomre.SelectCommand.Parameters["@idUser"].Value = cmbUser.SelectedValue;
-            sdaYearNomre.SelectCommand.Parameters["@year"].Value = dateTextBox1.Text;
+            sdaYearNomre.SelectCommand.Parameters["@year"].Value = year;
 			sdaYearNomre.Fill(dsYearNomre1);
 			// Bind after Fill so the report receives the rows just loaded.
 			CrystalReportYearNomre11.SetDataSource(dsYearNomre1);

@@ -25,6 +25,9 @@ namespace Theologue.Tests
             Assert.Equal(new[] { "فقه 10" }, ShowGrades(form, 1, "1396"));
             Assert.Equal(new[] { "اصول 12" }, ShowGrades(form, 2, "1395"));
             Assert.Equal("12", Field<Label>(form, "label2").Text);
+            // A year box left empty reports no grades and no average, and does not crash.
+            Assert.Empty(ShowGrades(form, 1, ""));
+            Assert.Equal("", Field<Label>(form, "label2").Text);
         }
     }
 }

@@ -1,5 +1,3 @@
-#region
-
 using System;
 using System.Data;
 using System.Drawing;
@@ -10,8 +8,6 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Text;
 using CrystalDecisions.Shared;
-
-#endregion
 
 namespace Theologue
 {
@@ -57,7 +53,7 @@ namespace Theologue
         void InitializeComponent()
 		{
 			components = new Container();
-			Label idDarsLabel;
+			Label userLabel;
 			Label label1;
 			var resources = new ComponentResourceManager(typeof(ReportNomre));
 			cmbUser = new ComboBox();
@@ -86,7 +82,7 @@ namespace Theologue
 			sdaAVG = new SqlDataAdapter();
 			label3 = new Label();
 			CrystalReportYearNomre11 = new CrystalReportYearNomre1();
-			idDarsLabel = new Label();
+			userLabel = new Label();
 			label1 = new Label();
             ((ISupportInitialize)(userBindingSource)).BeginInit();
             ((ISupportInitialize)(dsUser1)).BeginInit();
@@ -94,12 +90,12 @@ namespace Theologue
             ((ISupportInitialize)(tableBindingSource)).BeginInit();
             ((ISupportInitialize)(dsAVG1)).BeginInit();
             this.SuspendLayout();
-			idDarsLabel.AutoSize = true;
-			idDarsLabel.Location = new Point(841, 24);
-			idDarsLabel.Name = "idDarsLabel";
-			idDarsLabel.Size = new Size(57, 13);
-			idDarsLabel.TabIndex = 19;
-			idDarsLabel.Text = "نام دانشجو";
+			userLabel.AutoSize = true;
+			userLabel.Location = new Point(841, 24);
+			userLabel.Name = "userLabel";
+			userLabel.Size = new Size(57, 13);
+			userLabel.TabIndex = 19;
+			userLabel.Text = "نام دانشجو";
 			label1.AutoSize = true;
 			label1.Location = new Point(591, 24);
 			label1.Name = "label1";
@@ -123,54 +119,40 @@ namespace Theologue
 			sdaUser.DeleteCommand = sqlDeleteCommand1;
 			sdaUser.InsertCommand = sqlInsertCommand1;
 			sdaUser.SelectCommand = sqlSelectCommand2;
-			var userMappingCollection = sdaUser.TableMappings;
             var tableMappings = new System.Data.Common.DataTableMapping[1];
-            var userTableMappings = tableMappings;
-            const int userIndex = 0;
-            const string userSourceTable = "Table";
-            const string userDataSetTable = "User";
             var columnMappings = new System.Data.Common.DataColumnMapping[2];
             columnMappings[0] = new System.Data.Common.DataColumnMapping("idUser", "idUser");
 			columnMappings[1] = new System.Data.Common.DataColumnMapping("nameUser", "nameUser");
-			userTableMappings[userIndex] = new System.Data.Common.DataTableMapping(userSourceTable, userDataSetTable, columnMappings);
-			userMappingCollection.AddRange(tableMappings);
+			tableMappings[0] = new System.Data.Common.DataTableMapping("Table", "User", columnMappings);
+			sdaUser.TableMappings.AddRange(tableMappings);
 			sqlDeleteCommand1.CommandText = "DELETE FROM [User] WHERE (([idUser] = @Original_idUser))";
 			sqlDeleteCommand1.Connection = sqlConnection2;
-			var deleteParameters = sqlDeleteCommand1.Parameters;
             var parameters = new SqlParameter[1];
             parameters[0] = new SqlParameter("@Original_idUser", SqlDbType.Int, 0, ParameterDirection.Input, false, 0, 0, "idUser", DataRowVersion.Original, null);
-			deleteParameters.AddRange(parameters);
+			sqlDeleteCommand1.Parameters.AddRange(parameters);
 			sqlInsertCommand1.CommandText = "INSERT INTO [User] DEFAULT VALUES;\r\nSELECT idUser, name + \'   \' + family AS name" +
                                             "User FROM [User] WHERE (idUser = SCOPE_IDENTITY())";
 			sqlInsertCommand1.Connection = sqlConnection2;
 			sqlSelectCommand2.CommandText = "SELECT     idUser, name + \'   \' + family AS nameUser\r\nFROM         [User]";
 			sqlSelectCommand2.Connection = sqlConnection2;
 			sqlSelectCommand1.CommandText = resources.GetString("sqlSelectCommand1.CommandText");
-			var select1Parameters = sqlSelectCommand1.Parameters;
             parameters = new SqlParameter[1];
             parameters[0] = new SqlParameter("@idUser", SqlDbType.Int, 4, "idUser");
-			select1Parameters.AddRange(parameters);
+			sqlSelectCommand1.Parameters.AddRange(parameters);
 			sqlSelectCommand3.CommandText = resources.GetString("sqlSelectCommand3.CommandText");
-			var select3Parameters = sqlSelectCommand3.Parameters;
             parameters = new SqlParameter[1];
             parameters[0] = new SqlParameter("@idUser", SqlDbType.Int, 4, "idUser");
-			select3Parameters.AddRange(parameters);
+			sqlSelectCommand3.Parameters.AddRange(parameters);
 			sqlSelectCommand4.CommandText = resources.GetString("sqlSelectCommand4.CommandText");
 			sqlSelectCommand4.Connection = sqlConnection1;
-			var yearNomreParameters = sqlSelectCommand4.Parameters;
             parameters = new SqlParameter[2];
             parameters[0] = new SqlParameter("@idUser", SqlDbType.Int, 4, "idUser");
             parameters[1] = new SqlParameter("@year", SqlDbType.Int, 4, "year");
-			yearNomreParameters.AddRange(parameters);
+			sqlSelectCommand4.Parameters.AddRange(parameters);
 			sqlConnection1.ConnectionString = "Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\Database1.mdf;Integra" + "ted Security=True;User Instance=True";
 			sqlConnection1.FireInfoMessageEventOnUserErrors = false;
 			sdaYearNomre.SelectCommand = sqlSelectCommand4;
-			var yearNomreMappingCollection = sdaYearNomre.TableMappings;
 			tableMappings = new System.Data.Common.DataTableMapping[1];
-			var yearNomreTableMappings = tableMappings;
-			const int yearNomreIndex = 0;
-			const string yearNomreSourceTable = "Table";
-			const string yearNomreDataSetTable = "Base";
 			columnMappings = new System.Data.Common.DataColumnMapping[9];
 			columnMappings[0] = new System.Data.Common.DataColumnMapping("idUser", "idUser");
             columnMappings[1] = new System.Data.Common.DataColumnMapping("year", "year");
@@ -181,8 +163,8 @@ namespace Theologue
             columnMappings[6] = new System.Data.Common.DataColumnMapping("term", "term");
             columnMappings[7] = new System.Data.Common.DataColumnMapping("namedars", "namedars");
 			columnMappings[8] = new System.Data.Common.DataColumnMapping("Nomre", "Nomre");
-			yearNomreTableMappings[yearNomreIndex] = new System.Data.Common.DataTableMapping(yearNomreSourceTable, yearNomreDataSetTable, columnMappings);
-			yearNomreMappingCollection.AddRange(tableMappings);
+			tableMappings[0] = new System.Data.Common.DataTableMapping("Table", "Base", columnMappings);
+			sdaYearNomre.TableMappings.AddRange(tableMappings);
 			dateTextBox1.Location = new Point(421, 21);
 			dateTextBox1.Mask = "0000";
 			dateTextBox1.Name = "dateTextBox1";
@@ -220,24 +202,18 @@ namespace Theologue
 			sqlSelectCommand5.CommandText = "SELECT     AVG(Nomre) AS AVG\r\nFROM         DarsUser\r\nWHERE     (idUser = @idUser" +
                                             ") AND (year = @year)";
 			sqlSelectCommand5.Connection = sqlConnection3;
-			var avgParameters = sqlSelectCommand5.Parameters;
             parameters = new SqlParameter[2];
             parameters[0] = new SqlParameter("@idUser", SqlDbType.Int, 4, "idUser");
             parameters[1] = new SqlParameter("@year", SqlDbType.Int, 4, "year");
-			avgParameters.AddRange(parameters);
+			sqlSelectCommand5.Parameters.AddRange(parameters);
 			sqlConnection3.ConnectionString = "Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\Database1.mdf;Integra" + "ted Security=True;User Instance=True";
 			sqlConnection3.FireInfoMessageEventOnUserErrors = false;
 			sdaAVG.SelectCommand = sqlSelectCommand5;
-			var avgMappingCollection = sdaAVG.TableMappings;
 			tableMappings = new System.Data.Common.DataTableMapping[1];
-			var avgTableMappings = tableMappings;
-			const int avgIndex = 0;
-			const string avgSourceTable = "Table";
-			const string avgDataSetTable = "Table";
 			columnMappings = new System.Data.Common.DataColumnMapping[1];
 			columnMappings[0] = new System.Data.Common.DataColumnMapping("AVG", "AVG");
-			avgTableMappings[avgIndex] = new System.Data.Common.DataTableMapping(avgSourceTable, avgDataSetTable, columnMappings);
-			avgMappingCollection.AddRange(tableMappings);
+			tableMappings[0] = new System.Data.Common.DataTableMapping("Table", "Table", columnMappings);
+			sdaAVG.TableMappings.AddRange(tableMappings);
 			label3.AutoSize = true;
 			label3.Location = new Point(246, 24);
 			label3.Name = "label3";
@@ -254,7 +230,7 @@ namespace Theologue
 			Controls.Add(dateTextBox1);
 			Controls.Add(crystalReportViewer1);
 			Controls.Add(cmbUser);
-			Controls.Add(idDarsLabel);
+			Controls.Add(userLabel);
 			Name = "ReportNomre";
 			RightToLeft = RightToLeft.Yes;
 			Text = "گزارش نمره پژوهشگر";

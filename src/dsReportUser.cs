@@ -6,7 +6,6 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
@@ -306,14 +305,6 @@ namespace Theologue
             private DataColumn columnnameBase;
 
             private DataColumn columnnameDepartment;
-            
-            private BaseRowChangeEventHandler BaseRowChangingEvent;
-
-            private BaseRowChangeEventHandler BaseRowChangedEvent;
-
-            private BaseRowChangeEventHandler BaseRowDeletingEvent;
-
-            private BaseRowChangeEventHandler BaseRowDeletedEvent;
 
 		    [DebuggerNonUserCode]
 		    public BaseDataTable()
@@ -458,61 +449,13 @@ namespace Theologue
 			    }
 		    }
 
-            public event BaseRowChangeEventHandler BaseRowChanging
-		    {
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    add
-			    {
-				    BaseRowChangingEvent = (BaseRowChangeEventHandler)Delegate.Combine(BaseRowChangingEvent, value);
-			    }
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    remove
-			    {
-				    BaseRowChangingEvent = (BaseRowChangeEventHandler)Delegate.Remove(BaseRowChangingEvent, value);
-			    }
-		    }
+            public event BaseRowChangeEventHandler BaseRowChanging;
 
-            public event BaseRowChangeEventHandler BaseRowChanged
-		    {
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    add
-			    {
-				    BaseRowChangedEvent = (BaseRowChangeEventHandler)Delegate.Combine(BaseRowChangedEvent, value);
-			    }
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    remove
-			    {
-				    BaseRowChangedEvent = (BaseRowChangeEventHandler)Delegate.Remove(BaseRowChangedEvent, value);
-			    }
-		    }
+            public event BaseRowChangeEventHandler BaseRowChanged;
 
-            public event BaseRowChangeEventHandler BaseRowDeleting
-		    {
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    add
-			    {
-				    BaseRowDeletingEvent = (BaseRowChangeEventHandler)Delegate.Combine(BaseRowDeletingEvent, value);
-			    }
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    remove
-			    {
-				    BaseRowDeletingEvent = (BaseRowChangeEventHandler)Delegate.Remove(BaseRowDeletingEvent, value);
-			    }
-		    }
+            public event BaseRowChangeEventHandler BaseRowDeleting;
 
-            public event BaseRowChangeEventHandler BaseRowDeleted
-		    {
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    add
-			    {
-				    BaseRowDeletedEvent = (BaseRowChangeEventHandler)Delegate.Combine(BaseRowDeletedEvent, value);
-			    }
-			    [MethodImpl(MethodImplOptions.Synchronized)]
-			    remove
-			    {
-				    BaseRowDeletedEvent = (BaseRowChangeEventHandler)Delegate.Remove(BaseRowDeletedEvent, value);
-			    }
-		    }
+            public event BaseRowChangeEventHandler BaseRowDeleted;
 
 		    [DebuggerNonUserCode]
 		    public void AddBaseRow(BaseRow row)
@@ -609,11 +552,7 @@ namespace Theologue
 			    base.Columns.Add(columnnameBase);
 			    columnnameDepartment = new DataColumn("nameDepartment", typeof(string), null, MappingType.Element);
 			    base.Columns.Add(columnnameDepartment);
-			    DataColumn[] primaryKey = new DataColumn[]
-			    {
-				    columnidUser
-			    };
-			    base.Constraints.Add(new UniqueConstraint("Constraint1", primaryKey, true));
+			    base.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { columnidUser }, true));
 			    columnidUser.AutoIncrement = true;
 			    columnidUser.AllowDBNull = false;
 			    columnidUser.ReadOnly = true;
@@ -651,9 +590,9 @@ namespace Theologue
 		    protected override void OnRowChanged(DataRowChangeEventArgs e)
 		    {
 			    base.OnRowChanged(e);
-			    if (BaseRowChangedEvent != null)
+			    if (BaseRowChanged != null)
 			    {
-				    BaseRowChangedEvent(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
+				    BaseRowChanged(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
 			    }
 		    }
 
@@ -661,9 +600,9 @@ namespace Theologue
 		    protected override void OnRowChanging(DataRowChangeEventArgs e)
 		    {
 			    base.OnRowChanging(e);
-			    if (BaseRowChangingEvent != null)
+			    if (BaseRowChanging != null)
 			    {
-				    BaseRowChangingEvent(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
+				    BaseRowChanging(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
 			    }
 		    }
 
@@ -671,9 +610,9 @@ namespace Theologue
 		    protected override void OnRowDeleted(DataRowChangeEventArgs e)
 		    {
 			    base.OnRowDeleted(e);
-			    if (BaseRowDeletedEvent != null)
+			    if (BaseRowDeleted != null)
 			    {
-				    BaseRowDeletedEvent(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
+				    BaseRowDeleted(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
 			    }
 		    }
 
@@ -681,9 +620,9 @@ namespace Theologue
 		    protected override void OnRowDeleting(DataRowChangeEventArgs e)
 		    {
 			    base.OnRowDeleting(e);
-			    if (BaseRowDeletingEvent != null)
+			    if (BaseRowDeleting != null)
 			    {
-				    BaseRowDeletingEvent(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
+				    BaseRowDeleting(this, new BaseRowChangeEvent((BaseRow)e.Row, e.Action));
 			    }
 		    }
 
@@ -801,16 +740,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.nameColumn];
+					    return (string)base[tableBase.nameColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'name' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -823,16 +760,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.familyColumn];
+					    return (string)base[tableBase.familyColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'family' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -845,16 +780,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.iidColumn];
+					    return (string)base[tableBase.iidColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'iid' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -867,16 +800,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.fathernameColumn];
+					    return (string)base[tableBase.fathernameColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'fathername' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -889,16 +820,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.ShomareParvandeColumn];
+					    return (string)base[tableBase.ShomareParvandeColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'ShomareParvande' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -911,16 +840,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.tellColumn];
+					    return (string)base[tableBase.tellColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'tell' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -933,16 +860,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.addressColumn];
+					    return (string)base[tableBase.addressColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'address' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -955,16 +880,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.nameBaseColumn];
+					    return (string)base[tableBase.nameBaseColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'nameBase' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {
@@ -977,16 +900,14 @@ namespace Theologue
 		    {
 			    get
 			    {
-				    string result;
 				    try
 				    {
-					    result = (string)base[tableBase.nameDepartmentColumn];
+					    return (string)base[tableBase.nameDepartmentColumn];
 				    }
 				    catch (InvalidCastException innerException)
 				    {
 					    throw new StrongTypingException("The value for column 'nameDepartment' in table 'Base' is DBNull.", innerException);
 				    }
-				    return result;
 			    }
 			    set
 			    {

@@ -1,12 +1,8 @@
-#region
-
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-
-#endregion
 
 namespace Theologue
 {
